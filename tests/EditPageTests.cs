@@ -25,6 +25,15 @@ public class EditPageTests : IClassFixture<Site>
         return Regex.Match(page, "<input[^>]* name=\"" + input + "\"[^>]*").Value;
     }
 
+    static string[] Entries(string page)
+    {
+        string list = Regex.Match(page, "<datalist id=\"UsersSecurityGroups_DropDown\">.*?</datalist>", RegexOptions.Singleline).Value;
+        return Regex.Matches(list, "<option>\\s*(.*?)\\s*</option>", RegexOptions.Singleline)
+            .Cast<Match>()
+            .Select(m => m.Groups[1].Value)
+            .ToArray();
+    }
+
     [Fact]
     public void PageShowsBothTabs()
     {
@@ -57,5 +66,19 @@ public class EditPageTests : IClassFixture<Site>
         string page = site.Post("Duration", "99");
 
         Assert.Equal(new[] { "1* Past 30 Days" }, Options(page, "Duration").Where(o => o.Contains("*")));
+    }
+
+    [Fact]
+    public void UsersSecurityGroupsListsEntriesEncoded()
+    {
+        Assert.Equal(new[] { "Administrators", "Audit &amp; Compliance", "Help Desk", "jdoe (John Doe)", "asmith (Anna Smith)" },
+            Entries(site.Get()));
+    }
+
+    [Fact]
+    public void TypedTextNarrowsEntries()
+    {
+        Assert.Equal(new[] { "jdoe (John Doe)" }, Entries(site.Post("UsersSecurityGroups", "OE")));
+        Assert.Empty(Entries(site.Post("UsersSecurityGroups", "zz")));
     }
 }

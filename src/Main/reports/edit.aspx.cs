@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+
 
 public partial class reports_edit : System.Web.UI.Page
 {
@@ -20,4 +23,12 @@ public partial class reports_edit : System.Web.UI.Page
     protected Telerik.Web.UI.RadAutoCompleteBox UsersSecurityGroups;
     protected Telerik.Web.UI.RadComboBox SecurityAdminSites;
     protected Telerik.Web.UI.RadComboBox Duration;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        var usersSecurityGroups = new DataSet();
+        usersSecurityGroups.ReadXml(Server.MapPath("~/App_Data/UsersSecurityGroups.xml"));
+        UsersSecurityGroups.DataSource = usersSecurityGroups;
+        UsersSecurityGroups.DataBind();
+    }
 }
