@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-
 public partial class reports_edit : System.Web.UI.Page
 {
     protected System.Web.UI.HtmlControls.HtmlForm form1;
