@@ -23,7 +23,6 @@ namespace Telerik.Web.UI
         protected override HtmlTextWriterTag TagKey => HtmlTextWriterTag.Input;
 
         public string Text { get; set; }
-        [TemplateContainer(typeof(AutoCompleteBox.DropDownItem))]
         public ITemplate DropDownItemTemplate { get; set; }
         public Unit DropDownWidth { get; set; }
         public Unit DropDownHeight { get; set; }
@@ -82,10 +81,8 @@ namespace Telerik.Web.UI
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
-            string posted = postCollection[postDataKey];
-            bool changed = posted != Text;
-            Text = posted;
-            return changed;
+            Text = postCollection[postDataKey];
+            return false;
         }
 
         public void RaisePostDataChangedEvent() { }
