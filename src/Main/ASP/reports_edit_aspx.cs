@@ -4,11 +4,11 @@ namespace ASP {
     
     public partial class reports_edit_aspx : global::reports_edit {
         
-        private static System.Reflection.MethodInfo @__PageInspector_SetTraceData_Method = global::ASP.reports_edit_aspx.@__PageInspector_LoadHelper("SetTraceData");
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceData_Method = __PageInspector_LoadHelper("SetTraceData");
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public reports_edit_aspx() {
-            ((global::System.Web.UI.TemplateControl)(this)).AppRelativeVirtualPath = "~/reports/edit.aspx";
+            this.AppRelativeVirtualPath = "~/reports/edit.aspx";
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -428,7 +428,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(reports_edit_aspx @__ctrl) {
+        private void __BuildControlTree(reports_edit_aspx @__ctrl) {
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control1();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -444,21 +444,21 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            this.@__BuildControlTree(this);
+            this.__BuildControlTree(this);
         }
         
-        private static System.Reflection.MethodInfo @__PageInspector_LoadHelper(string helperName) {
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             System.Type helperClass = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false);
-            if ((helperClass != null)) {
+            if (helperClass != null) {
                 return helperClass.GetMethod(helperName, new System.Type[] {
                             typeof(object[])});
             }
             return null;
         }
         
-        private void @__PageInspector_SetTraceData(object[] parameters) {
-            if ((global::ASP.reports_edit_aspx.@__PageInspector_SetTraceData_Method != null)) {
-                global::ASP.reports_edit_aspx.@__PageInspector_SetTraceData_Method.Invoke(null, parameters);
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if (__PageInspector_SetTraceData_Method != null) {
+                __PageInspector_SetTraceData_Method.Invoke(null, parameters);
             }
         }
     }
